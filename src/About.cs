@@ -30,8 +30,8 @@ public class About : MonoBehaviour {
 		buttonStyle.fontSize = (int)(Screen.height / 20.5f);
 		buttonStyle.alignment = TextAnchor.UpperCenter;
 		
-		GUIStyle buttonStyle3 = new GUIStyle (GUI.skin.button);
-		buttonStyle3.fontSize = (int)(Screen.height / 20.5f);
+		GUIStyle goBackStyle = new GUIStyle (GUI.skin.button);
+		goBackStyle.fontSize = (int)(Screen.height / 20.5f);
 		
 		RectTransform panel = GameObject.Find ("Panel").GetComponent<RectTransform> ();
 		RectTransform image = GameObject.Find ("Image").GetComponent<RectTransform> ();
@@ -42,7 +42,7 @@ public class About : MonoBehaviour {
 		GameObject.Find ("Text").GetComponent<RectTransform> ().sizeDelta = new Vector2(1228, Screen.height*1.2f);
 
 		// Button spans the middle half of the width, inset 10 px on each side.
-		if (GUI.Button (new Rect (Screen.width / 4 + 10, Screen.height - Screen.height/7, Screen.width / 2 - 20, Screen.height/10), "Go Back",buttonStyle3)) {
+		if (GUI.Button (new Rect (Screen.width / 4 + 10, Screen.height - Screen.height/7, Screen.width / 2 - 20, Screen.height/10), "Go Back",goBackStyle)) {
 			Application.LoadLevel ("Start"); 
 		}
 	}
